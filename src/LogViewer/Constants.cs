@@ -71,7 +71,7 @@ namespace SelvaVio.LucidLog.LogViewer
 
         #endregion
 
-        #region Printing & Printing
+        #region Printing & HTML Export
 
         public static string PRINT_PAGE_HEADER = "Date: {0}\tTime:{1}\tDocument: {2}";
         public static string PRINT_PAGE_FOOTER = "\tPage {0} of {1}\t";
